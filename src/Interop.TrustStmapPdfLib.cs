@@ -397,5 +397,13 @@ namespace TrustStmapPdfLib {
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [System.Runtime.InteropServices.DispIdAttribute(46)]
         public virtual extern int GetCurrentPage();
+
+        public virtual extern event _DTrustStmapPdfEvents_AfterUploadFileEventHandler AfterUploadFile;
+
+        public virtual extern event _DTrustStmapPdfEvents_UploadFileCallbackEventHandler UploadFileCallback;
+
+        public virtual extern event _DTrustStmapPdfEvents_AfterDelSignatureEventHandler AfterDelSignature;
+
+        public virtual extern event _DTrustStmapPdfEvents_AfterSignPDFEventHandler AfterSignPDF;
     }
 }

@@ -350,4 +350,25 @@ namespace TrustStmapPdfLib
         void AfterSignPDF([MarshalAs(UnmanagedType.BStr)] string str);
         #pragma warning restore 109
     }
+    
+    [Guid("5235B193-92E9-44DA-9B2C-FFA411113124")]
+    [ComImport()]
+    [CoClass(typeof(TrustStmapPdfClass))]
+    public interface TrustStmapPdf : _DTrustStmapPdf, _DTrustStmapPdfEvents_Event
+    {
+    }
+    
+    [ComEventInterface(typeof(_DTrustStmapPdfEvents), typeof(_DTrustStmapPdfEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DTrustStmapPdfEvents_Event
+    {
+        event _DTrustStmapPdfEvents_AfterUploadFileEventHandler AfterUploadFile;
+        
+        event _DTrustStmapPdfEvents_UploadFileCallbackEventHandler UploadFileCallback;
+        
+        event _DTrustStmapPdfEvents_AfterDelSignatureEventHandler AfterDelSignature;
+        
+        event _DTrustStmapPdfEvents_AfterSignPDFEventHandler AfterSignPDF;
+    }
 }

@@ -330,6 +330,30 @@ namespace TrustStmapPdfLib
             }
         }
 
+        event _DTrustStmapPdfEvents_AfterUploadFileEventHandler _DTrustStmapPdfEvents_Event.AfterUploadFile
+        {
+            add { add_AfterUploadFile(value); }
+            remove { remove_AfterUploadFile(value); }
+        }
+
+        event _DTrustStmapPdfEvents_UploadFileCallbackEventHandler _DTrustStmapPdfEvents_Event.UploadFileCallback
+        {
+            add { add_UploadFileCallback(value); }
+            remove { remove_UploadFileCallback(value); }
+        }
+
+        event _DTrustStmapPdfEvents_AfterDelSignatureEventHandler _DTrustStmapPdfEvents_Event.AfterDelSignature
+        {
+            add { add_AfterDelSignature(value); }
+            remove { remove_AfterDelSignature(value); }
+        }
+
+        event _DTrustStmapPdfEvents_AfterSignPDFEventHandler _DTrustStmapPdfEvents_Event.AfterSignPDF
+        {
+            add { add_AfterSignPDF(value); }
+            remove { remove_AfterSignPDF(value); }
+        }
+
         /// <summary>
         /// The cast throws InvalidCastException when container is non-null and does not implement
         /// IConnectionPointContainer. A null container passes the cast and fails only at the first
