@@ -366,11 +366,24 @@ namespace TrustStmapPdfLib
         }
 
         /// <summary>
-        /// Makes no changes to the sinks or the connection point. Those are unadvised and released
-        /// only through the remove methods.
+        /// Unadvises every sink still in the list and releases the connection point, as removing
+        /// the last handler does, so no handler fires after the provider is disposed.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                // Nothing was added, or the last handler was removed: nothing is advised.
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DTrustStmapPdfEvents_SinkHelper EvSink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+
             // The class declares no finalizer, so this call only tells the runtime not to finalize
             // the instance.
             GC.SuppressFinalize(this);

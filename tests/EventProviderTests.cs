@@ -130,6 +130,21 @@ namespace TrustStmapPdfTests
         }
 
         [Fact]
+        public void DisposingTheProviderUnadvisesEverySinkBeforeReleasingTheConnectionPoint()
+        {
+            // A provider that never had a handler has nothing to release.
+            ((IDisposable)TrustStmapPdfStandIn.CreateProvider(control)).Dispose();
+            new Handlers(log, "a").AddTo(control.Events);
+            new Handlers(log, "b").AddTo(control.Events);
+
+            // As on removing the last handler, releasing the managed stand-in throws.
+            Assert.Throws<ArgumentException>(() => ((IDisposable)control.Events).Dispose());
+            RaiseAll();
+
+            Assert.Empty(log);
+        }
+
+        [Fact]
         public void AProviderOverANullContainerThrowsAtTheFirstAdd()
         {
             _DTrustStmapPdfEvents_Event events = TrustStmapPdfStandIn.CreateProvider(null);
