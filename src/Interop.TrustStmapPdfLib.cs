@@ -17,27 +17,27 @@ namespace TrustStmapPdfLib {
         
         public int m_dwCookie;
         
-        public void AfterUploadFile(string a) {
+        public void AfterUploadFile(string str) {
             if ((this.m_AfterUploadFileDelegate != null)) {
-                this.m_AfterUploadFileDelegate(a);
+                this.m_AfterUploadFileDelegate(str);
             }
         }
         
-        public void UploadFileCallback(int a, string b) {
+        public void UploadFileCallback(int statusCode, string response) {
             if ((this.m_UploadFileCallbackDelegate != null)) {
-                this.m_UploadFileCallbackDelegate(a, b);
+                this.m_UploadFileCallbackDelegate(statusCode, response);
             }
         }
         
-        public void AfterDelSignature(string a) {
+        public void AfterDelSignature(string str) {
             if ((this.m_AfterDelSignatureDelegate != null)) {
-                this.m_AfterDelSignatureDelegate(a);
+                this.m_AfterDelSignatureDelegate(str);
             }
         }
         
-        public void AfterSignPDF(string a) {
+        public void AfterSignPDF(string str) {
             if ((this.m_AfterSignPDFDelegate != null)) {
-                this.m_AfterSignPDFDelegate(a);
+                this.m_AfterSignPDFDelegate(str);
             }
         }
         
