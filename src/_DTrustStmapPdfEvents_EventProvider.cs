@@ -46,14 +46,14 @@ namespace TrustStmapPdfLib
             Guid g;
 
             // Initialization: check if the connection point for the dispinterface _DTrustStmapPdfEvents is available.
-            g = new Guid(new byte[] { 8, 147, 226, 110, 220, 84, 104, 78, 179, 180, 217, 46, 253, 9, 42, 131 });
+            g = typeof(_DTrustStmapPdfEvents).GUID;
             // The GUID identifies the event dispinterface. Through the ComTypes interface a
             // failing HRESULT surfaces as an exception, so m_ConnectionPoint stays null and a
             // later add repeats the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
 
             // If you get here, this means your connection point 'is' available, now we need to hook the sinks to it.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             // Create the collection of 'helpers'; each helper manages one sink to the object we are connecting to.
             m_aEventSinkHelpers = new ArrayList();
