@@ -18,25 +18,25 @@ namespace TrustStmapPdfLib {
         public int m_dwCookie;
         
         public void AfterUploadFile(string str) {
-            if ((this.m_AfterUploadFileDelegate != null)) {
+            if (this.m_AfterUploadFileDelegate != null) {
                 this.m_AfterUploadFileDelegate(str);
             }
         }
         
         public void UploadFileCallback(int statusCode, string response) {
-            if ((this.m_UploadFileCallbackDelegate != null)) {
+            if (this.m_UploadFileCallbackDelegate != null) {
                 this.m_UploadFileCallbackDelegate(statusCode, response);
             }
         }
         
         public void AfterDelSignature(string str) {
-            if ((this.m_AfterDelSignatureDelegate != null)) {
+            if (this.m_AfterDelSignatureDelegate != null) {
                 this.m_AfterDelSignatureDelegate(str);
             }
         }
         
         public void AfterSignPDF(string str) {
-            if ((this.m_AfterSignPDFDelegate != null)) {
+            if (this.m_AfterSignPDFDelegate != null) {
                 this.m_AfterSignPDFDelegate(str);
             }
         }
@@ -60,7 +60,7 @@ namespace TrustStmapPdfLib {
         ///显示控件的相关信息。
         ///</summary>
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(-552)))]
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
 
         /// <summary>

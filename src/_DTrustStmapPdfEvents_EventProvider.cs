@@ -114,7 +114,7 @@ namespace TrustStmapPdfLib
                         _DTrustStmapPdfEvents_SinkHelper EvSink = (_DTrustStmapPdfEvents_SinkHelper)m_aEventSinkHelpers[iSink];
                         // Sinks added for the other three events have this field null, so they are
                         // skipped here.
-                        if (EvSink.m_AfterUploadFileDelegate != null && EvSink.m_AfterUploadFileDelegate.Equals(h) == true)
+                        if (EvSink.m_AfterUploadFileDelegate != null && EvSink.m_AfterUploadFileDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             // Example: with sinks [A cookie 5, B cookie 7], removing B's handler
@@ -186,7 +186,7 @@ namespace TrustStmapPdfLib
                     for (int iSink = 0; iSink < iSinkCount; iSink++)
                     {
                         _DTrustStmapPdfEvents_SinkHelper EvSink = (_DTrustStmapPdfEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (EvSink.m_UploadFileCallbackDelegate != null && EvSink.m_UploadFileCallbackDelegate.Equals(h) == true)
+                        if (EvSink.m_UploadFileCallbackDelegate != null && EvSink.m_UploadFileCallbackDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
@@ -249,7 +249,7 @@ namespace TrustStmapPdfLib
                     for (int iSink = 0; iSink < iSinkCount; iSink++)
                     {
                         _DTrustStmapPdfEvents_SinkHelper EvSink = (_DTrustStmapPdfEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (EvSink.m_AfterDelSignatureDelegate != null && EvSink.m_AfterDelSignatureDelegate.Equals(h) == true)
+                        if (EvSink.m_AfterDelSignatureDelegate != null && EvSink.m_AfterDelSignatureDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
@@ -310,7 +310,7 @@ namespace TrustStmapPdfLib
                     for (int iSink = 0; iSink < iSinkCount; iSink++)
                     {
                         _DTrustStmapPdfEvents_SinkHelper EvSink = (_DTrustStmapPdfEvents_SinkHelper)m_aEventSinkHelpers[iSink];
-                        if (EvSink.m_AfterSignPDFDelegate != null && EvSink.m_AfterSignPDFDelegate.Equals(h) == true)
+                        if (EvSink.m_AfterSignPDFDelegate != null && EvSink.m_AfterSignPDFDelegate.Equals(h))
                         {
                             m_aEventSinkHelpers.RemoveAt(iSink);
                             m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
